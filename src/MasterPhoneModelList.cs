@@ -8,7 +8,7 @@ namespace ModelLayer
    /// </summary>
    public class MasterPhoneModelList
     {
-        public List<MasterPhoneModel> Table { get; set; }
+        public List<DeviceModel> Table { get; set; }
     }
     /// <summary>
     /// Price data kept as text, with its currency given separately in Currency.
